@@ -1,0 +1,29 @@
+using System;
+using System.Text.RegularExpressions;
+
+namespace Quarolia.開発支援.ソース生成ライブラリ
+{
+    public abstract class フォーマット定義されたソースコード : ソースコード
+    {
+        #region プロパティ
+        protected abstract string フォーマット { get; }
+        #endregion
+
+        #region コンストラクタ
+        protected フォーマット定義されたソースコード(int インデント数)
+            : base(インデント数)
+        {
+
+        }
+        #endregion
+
+        #region メソッド
+        protected void ソースを設定する(params object[] arg0)
+        {
+            // Same rule as the joined kind: lines after CRLF get the indent, empty lines do not,
+            // and the first line gets none.
+            this.ソース = Regex.Replace(string.Format(フォーマット, arg0), @"(?<=\r\n)(?!\r)", this.インデント);
+        }
+        #endregion
+    }
+}
