@@ -38,7 +38,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成
                     {
                         case 出力言語.Cシャープ:
                             return Cシャープファイル拡張子;
-                        case 出力言語.Visual_Basic:
+                        case 出力言語.VisualBasic:
                             return VisualBasicファイル拡張子;
                         default:
                             // An unknown language yields an empty extension, so the file name ends
@@ -57,7 +57,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成
                 switch (出力言語の名称)
                 {
                     case "VB":
-                        出力言語 = 出力言語.Visual_Basic;
+                        出力言語 = 出力言語.VisualBasic;
                         break;
                     default:
                         出力言語 = 出力言語.Cシャープ;

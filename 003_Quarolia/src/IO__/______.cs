@@ -28,7 +28,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             {
                 case 出力言語.Cシャープ:
                     return new Cシャープ.Cシャープ用ファイル全体(インデント数, 名前空間, デフォルトのテストデータルート);
-                case 出力言語.Visual_Basic:
+                case 出力言語.VisualBasic:
                     return new VisualBasic.VisualBasic用ファイル全体(インデント数, 名前空間, デフォルトのテストデータルート);
                 default:
                     throw new 例外管理.未対応言語指定();

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using 例外管理;
+using static Quarolia.開発支援.テストデータ管理クラス作成.例外管理;
 using Quarolia.開発支援.ソース生成ライブラリ;
 using Quarolia.開発支援.テストデータ管理クラス作成.IO情報.Cシャープ;
 

@@ -3,7 +3,7 @@ using System.Web;
 using Quarolia.開発支援.ソース生成ライブラリ;
 using Quarolia.開発支援.テストデータ管理クラス作成.IO情報.Cシャープ;
 using Quarolia.開発支援.テストデータ管理クラス作成.ライブラリ;
-using 例外管理;
+using static Quarolia.開発支援.テストデータ管理クラス作成.例外管理;
 
 namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
 {

@@ -46,7 +46,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             {
                 case 出力言語.Cシャープ:
                     return new Cシャープ.Cシャープ用ディレクトリクラス定義(インデント数, ディレクトリ情報, コメントに標示する親ディレクトリパス, 親ディレクトリクラス名);
-                case 出力言語.Visual_Basic:
+                case 出力言語.VisualBasic:
                     return new VisualBasic.VisualBasic用ディレクトリクラス定義(インデント数, ディレクトリ情報, コメントに標示する親ディレクトリパス, 親ディレクトリクラス名);
                 default:
                     throw new 例外管理.未対応言語指定();

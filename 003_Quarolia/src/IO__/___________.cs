@@ -30,7 +30,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             {
                 case 出力言語.Cシャープ:
                     return new Cシャープ.Cシャープ用ディレクトリ初期値設定(インデント数, ディレクトリ情報);
-                case 出力言語.Visual_Basic:
+                case 出力言語.VisualBasic:
                     return new VisualBasic.VisualBasic用ディレクトリ初期値設定(インデント数, ディレクトリ情報);
                 default:
                     throw new 例外管理.未対応言語指定();

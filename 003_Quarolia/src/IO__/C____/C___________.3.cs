@@ -23,7 +23,7 @@ namespace {0}
         /// Tells the base class to use C# rules.
         /// </summary>
         protected override 出力言語 出力言語 {
-            get { return 出力言語.C_Sharp; }
+            get { return 出力言語.Cシャープ; }
         }
 
     }

@@ -36,7 +36,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         /// <summary>
         /// The base constructor reads this to choose which root class to build.
         /// </summary>
-        protected override 出力言語 出力言語 { get { return 出力言語.Visual_Basic; } }
+        protected override 出力言語 出力言語 { get { return 出力言語.VisualBasic; } }
 
         #endregion
     }

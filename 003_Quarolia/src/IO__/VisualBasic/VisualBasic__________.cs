@@ -30,7 +30,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         /// With a single file this gives, for example, `xField = New テストデータテキストファイル("x.txt", Me)`,
         /// which assigns a backing field.
         /// </summary>
-        protected override 出力言語 出力言語 { get { return 出力言語.Visual_Basic; } }
+        protected override 出力言語 出力言語 { get { return 出力言語.VisualBasic; } }
 
         #endregion
     }
