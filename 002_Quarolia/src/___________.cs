@@ -35,9 +35,9 @@ namespace Quarolia.開発支援.ソース生成ライブラリ
                 // element is followed by an empty line.
                 var 改行 = Environment.NewLine + ((空白行を挟む) ? Environment.NewLine : string.Empty);
                 var 生成されたソースコード = string.Join(改行, this.コード要素リスト.ToArray());
-                // Indents after each CRLF unless another CR follows, so blank lines stay free of
-                // trailing spaces; LF-only breaks are not indented.
-                生成されたソースコード = Regex.Replace(生成されたソースコード, @"(?<=\r\n)(?!\r)", this.インデント);
+                // Indents after each line break unless another break follows, so blank lines stay
+                // free of trailing spaces.
+                生成されたソースコード = Regex.Replace(生成されたソースコード, @"(?<=\n)(?![\r\n])", this.インデント);
                 this.ソース = Environment.NewLine + this.インデント + 生成されたソースコード;
                 if (最後に改行)
                 {

@@ -20,9 +20,9 @@ namespace Quarolia.開発支援.ソース生成ライブラリ
         #region メソッド
         protected void ソースを設定する(params object[] arg0)
         {
-            // Same rule as the joined kind: lines after CRLF get the indent, empty lines do not,
-            // and the first line gets none.
-            this.ソース = Regex.Replace(string.Format(フォーマット, arg0), @"(?<=\r\n)(?!\r)", this.インデント);
+            // Same rule as the joined kind: lines after a line break get the indent, empty lines
+            // do not, and the first line gets none.
+            this.ソース = Regex.Replace(string.Format(フォーマット, arg0), @"(?<=\n)(?![\r\n])", this.インデント);
         }
         #endregion
     }

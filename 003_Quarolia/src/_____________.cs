@@ -90,7 +90,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成
         }
 
         /// <summary>
-        /// IfDEBUGを付ける is accepted but never copied into the parameters, so it always stays false.
+        /// IfDEBUGを付ける is handed on to the parameters with the other values.
         /// </summary>
         public static void 実行する(String 生成するディレクトリパス, String デフォルトのテストデータルートパス, String 名前空間, 出力言語 出力言語, Boolean IfDEBUGを付ける)
         {
@@ -99,7 +99,8 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成
                 生成するディレクトリパス = 生成するディレクトリパス,
                 デフォルトのテストデータルートパス = デフォルトのテストデータルートパス,
                 名前空間 = 名前空間,
-                出力言語 = 出力言語
+                出力言語 = 出力言語,
+                IfDEBUGを付ける = IfDEBUGを付ける
             });
         }
 

@@ -25,7 +25,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         /// <summary>
         /// テストディレクトリ クラスの識別子名を取得します。
         /// </summary>
-        internal String 対応クラス名 { get { return Name + クラスサフィックス; } }
+        internal String 対応クラス名 { get { return プロパティ名 + クラスサフィックス; } }
 
         /// <summary>
         /// テストデータ管理クラス作成用のサブクラスとして取り扱うディレクトリ要素の
@@ -64,6 +64,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
                 {
                     子ファイルField = (from 子ファイルシステム情報 in DirectoryInfo.GetFiles()
                                     where (子ファイルシステム情報.Attributes & FileAttributes.Hidden) == 0
+                                    orderby 子ファイルシステム情報.FullName
                                     select new テストファイル(子ファイルシステム情報)).ToArray();
                 }
                 return 子ファイルField;
