@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Quarolia.開発支援.ソース生成ライブラリ;
 using Quarolia.開発支援.テストデータ管理クラス作成;
 using Xunit;
 
@@ -31,6 +32,11 @@ namespace Quarolia.開発支援.Tests
                 Assert.Contains("internal テストデータテキストファイル a_b { get; private set; }", ソース);
                 Assert.Contains("internal テストデータテキストファイル a_b_1 { get; private set; }", ソース);
                 Assert.Contains("internal new sp_aceClass 親ディレクトリ", ソース);
+
+                テストデータ管理作成.実行する(Path.Combine(作業ディレクトリ, "out"), ルート, "Sample.Tests", 出力言語.VisualBasic);
+                var VBソース = File.ReadAllText(Path.Combine(作業ディレクトリ, "out", "テストデータ管理.vb"));
+                Assert.Contains("Friend ReadOnly Property [sub]() As subClass", VBソース);
+                Assert.Contains("Friend ReadOnly Property [f]() As テストデータテキストファイル", VBソース);
             }
             finally
             {

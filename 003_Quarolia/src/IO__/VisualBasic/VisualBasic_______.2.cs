@@ -14,7 +14,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         override protected 出力言語 出力言語 { get { return 出力言語.VisualBasic; } }
 
         /// <summary>
-        /// ''' <summary>\r\n''' 「{0}{1}」ファイルです。\r\n''' </summary>\r\nPrivate {3}Field As {2}\r\n\r\n''' <summary>\r\n''' 「{0}{1}」ファイルを取得します。\r\n''' </summary>\r\nFriend ReadOnly Property {3}() As {2}\r\n    Get\r\n        Return {3}Field\r\n    End Get\r\nEnd Property
+        /// ''' <summary>\r\n''' 「{0}{1}」ファイルです。\r\n''' </summary>\r\nPrivate {3}Field As {2}\r\n\r\n''' <summary>\r\n''' 「{0}{1}」ファイルを取得します。\r\n''' </summary>\r\nFriend ReadOnly Property [{3}]() As {2}\r\n    Get\r\n        Return {3}Field\r\n    End Get\r\nEnd Property
         /// </summary>
         override protected string フォーマット { get { return @"''' <summary>
 ''' 「{0}{1}」ファイルです。
@@ -24,7 +24,7 @@ Private {3}Field As {2}
 ''' <summary>
 ''' 「{0}{1}」ファイルを取得します。
 ''' </summary>
-Friend ReadOnly Property {3}() As {2}
+Friend ReadOnly Property [{3}]() As {2}
     Get
         Return {3}Field
     End Get

@@ -24,7 +24,7 @@ Private {2}Field As {2}Class
 ''' <summary>
 ''' 「{0}{1}\」ディレクトリを取得します。
 ''' </summary>
-Friend ReadOnly Property {2}() As {2}Class
+Friend ReadOnly Property [{2}]() As {2}Class
     Get
         Return {2}Field
     End Get
