@@ -15,7 +15,7 @@ namespace Quarolia.開発支援.Tests
             var ルート = Path.Combine(作業ディレクトリ, "testdata");
             Directory.CreateDirectory(Path.Combine(ルート, "sp ace", "sub"));
             File.WriteAllText(Path.Combine(ルート, "sp ace", "sub", "f.txt"), "f");
-            foreach (var ファイル名 in new[] { "ファイル.log", "ファイル.txt", "ファイル1.aspx", "ファイル1.aspx.cs", "ファイル1.txt", "ファイル2.aspx", "ファイル2.txt", "ファイル3.14.txt", "ファイル3.aspx.cs", "ファイル4", "a b.txt", "a　b.txt" })
+            foreach (var ファイル名 in new[] { "ファイル.log", "ファイル.txt", "ファイル1.aspx", "ファイル1.aspx.cs", "ファイル1.txt", "ファイル2.aspx", "ファイル2.txt", "ファイル3.14.txt", "ファイル3.aspx.cs", "ファイル4", "a b.txt", "a　b.txt", "c d.aspx", "c d.aspx.cs", "c_d.aspx", "c_d.aspx.cs" })
             {
                 File.WriteAllText(Path.Combine(ルート, ファイル名), ファイル名);
             }
@@ -32,6 +32,7 @@ namespace Quarolia.開発支援.Tests
                 Assert.Contains("internal テストデータテキストファイル a_b { get; private set; }", ソース);
                 Assert.Contains("internal テストデータテキストファイル a_b_1 { get; private set; }", ソース);
                 Assert.Contains("internal new sp_aceClass 親ディレクトリ", ソース);
+                Assert.Matches(@"internal (c_d_\d+)Class \1 \{", ソース);
 
                 テストデータ管理作成.実行する(Path.Combine(作業ディレクトリ, "out"), ルート, "Sample.Tests", 出力言語.VisualBasic);
                 var VBソース = File.ReadAllText(Path.Combine(作業ディレクトリ, "out", "テストデータ管理.vb"));

@@ -40,8 +40,11 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         }
 
         internal string 対応クラス名を取得する( int 拡張子レベル ) {
-            // With a null name from too high a level, only the suffix is converted.
-            return パスを識別子名に利用できるよう変換する( 拡張子レベルに対応するNameを取得する( 拡張子レベル ) + クラスサフィックス );
+            // A group numbered after an earlier one whose name converts to the same identifier takes
+            // that number, so the two classes differ; the first keeps the plain name, even as "_0".
+            string 連番を除いた名前 = this.連番を除いたプロパティ名を取得する( 拡張子レベル );
+            string プロパティ名 = this.プロパティ名を取得する( 拡張子レベル );
+            return ( プロパティ名 == 連番を除いた名前 + "_0" ? 連番を除いた名前 : プロパティ名 ) + クラスサフィックス;
         }
 
         internal override string 連番を除いたプロパティ名 {
