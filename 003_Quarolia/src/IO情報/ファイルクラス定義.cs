@@ -28,9 +28,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             switch (出力言語)
             {
                 case 出力言語.Cシャープ: return new Cシャープ用ファイルクラス定義 (インデント数, ディレクトリ情報, コメントに標示する親ディレクトリパス, 親ディレクトリクラス名, 拡張子レベル);
-                // The Visual Basic class lives in the Cシャープ namespace, so it must be qualified
-                // here.
-                case 出力言語.VisualBasic: return new Cシャープ.VisualBasic用ファイルクラス定義 (インデント数, ディレクトリ情報, コメントに標示する親ディレクトリパス, 親ディレクトリクラス名, 拡張子レベル);
+                case 出力言語.VisualBasic: return new VisualBasic.VisualBasic用ファイルクラス定義 (インデント数, ディレクトリ情報, コメントに標示する親ディレクトリパス, 親ディレクトリクラス名, 拡張子レベル);
                 default: throw new 未対応言語指定 ();
             }
         }

@@ -2,7 +2,7 @@ using System;
 using Quarolia.開発支援.ソース生成ライブラリ;
 using Quarolia.開発支援.テストデータ管理クラス作成.IO情報;
 
-namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報.Cシャープ
+namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報.VisualBasic
 {
     /// <summary>
     /// VisualBasic用のファイルクラス定義を組み立てるクラスです。
