@@ -68,11 +68,11 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
                       select 子ファイル ).ToList().FindIndex( ( テストファイル 検索対象 ) => { return 検索対象.FullName == this.fileSystemInfo.FullName; } );
             // Index 0 (or none) keeps the plain name, except a bare "_" always takes a number so
             // it cannot clash with a suffixed name. Later duplicates get "_1", "_2" and so on.
-            if ( 自分の指標 <= 0 && this.連番を除いたプロパティ名 != "_" ) {
+            if ( 自分の指標 <= 0 && this.連番を除いたプロパティ名 != アンダーバー ) {
                 return this.連番を除いたプロパティ名を取得する( 拡張子レベル );
             }
             else {
-                return this.連番を除いたプロパティ名を取得する( 拡張子レベル ) + "_" + 自分の指標;
+                return this.連番を除いたプロパティ名を取得する( 拡張子レベル ) + アンダーバー + 自分の指標;
             }
         }
 

@@ -24,9 +24,9 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             // Directory properties are listed before file properties. Union removes duplicate
             // source strings, so two identical generated declarations would collapse into one.
             コード要素リスト.AddRange(親ディレクトリ.子ディレクトリ.Select(ディレクトリ => 
-            { return ((ディレクトリ宣言)ディレクトリ宣言.New(出力言語, 0, ディレクトリ, コメントに標示する親ディレクトリパス)).ソース; }).Union (
+            { return ディレクトリ宣言.New(出力言語, 0, ディレクトリ, コメントに標示する親ディレクトリパス).ソース; }).Union (
                 親ディレクトリ.拡張子別の子ファイルグループ.Select(ファイルグループ =>
-            { return ((ファイル宣言)ファイル宣言.New(出力言語, 0, ファイルグループ, コメントに標示する親ディレクトリパス, 0)).ソース; })));
+            { return ファイル宣言.New(出力言語, 0, ファイルグループ, コメントに標示する親ディレクトリパス, 0).ソース; })));
             ソースを設定する (true, true);
         }
         /// <summary>
@@ -46,7 +46,7 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
             コード要素リスト.AddRange(
                 ファイルグループ.GroupBy (ファイル => ファイル.拡張子レベルに対応するNameを取得する(拡張子レベル)).Where (子ファイルグループ => (子ファイルグループ.Key != null))
                 .Select(子ファイルグループ =>
-            { return ((ファイル宣言)ファイル宣言.New(出力言語, 0, 子ファイルグループ.ToArray (), コメントに標示する親ディレクトリパス, 拡張子レベル)).ソース; }));
+            { return ファイル宣言.New(出力言語, 0, 子ファイルグループ.ToArray (), コメントに標示する親ディレクトリパス, 拡張子レベル).ソース; }));
             ソースを設定する (true, true);
         }
     }

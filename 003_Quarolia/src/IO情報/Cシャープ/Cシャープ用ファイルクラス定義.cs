@@ -49,6 +49,6 @@ internal class {1}{2}
         /// <summary>
         /// \n{0}{0}:base
         /// </summary>
-        override protected string 継承元コンストラクタ呼び出し { get { return string.Format ("{0}{1}{1}:base", Environment.NewLine, "    "); } }
+        override protected string 継承元コンストラクタ呼び出し { get { return string.Format ("{0}{1}{1}:base", Environment.NewLine, 一インデント文字列); } }
     }
 }

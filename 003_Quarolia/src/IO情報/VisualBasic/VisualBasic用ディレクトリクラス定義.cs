@@ -50,7 +50,7 @@ Friend Class {2}Class
 		{
 			get
 			{
-				return Quarolia.開発支援.ソース生成ライブラリ.出力言語.VisualBasic;
+				return 出力言語.VisualBasic;
 			}
 		}
 	}

@@ -44,10 +44,10 @@ Friend Class {1}{2}
         /// <summary>
         /// \n{0}Inherits 
         /// </summary>
-        override protected string 継承指定 { get { return string.Format ("{0}{1}Inherits ", Environment.NewLine, "    "); } }
+        override protected string 継承指定 { get { return string.Format ("{0}{1}Inherits ", Environment.NewLine, 一インデント文字列); } }
         /// <summary>
         /// \n{0}{0}MyBase.New
         /// </summary>
-        override protected string 継承元コンストラクタ呼び出し { get { return string.Format ("{0}{1}{1}MyBase.New", Environment.NewLine, "    "); } }
+        override protected string 継承元コンストラクタ呼び出し { get { return string.Format ("{0}{1}{1}MyBase.New", Environment.NewLine, 一インデント文字列); } }
     }
 }
