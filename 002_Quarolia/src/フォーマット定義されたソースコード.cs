@@ -18,11 +18,11 @@ namespace Quarolia.開発支援.ソース生成ライブラリ
         #endregion
 
         #region メソッド
-        protected void ソースを設定する(params object[] arg0)
+        protected void ソースを設定する(params object[] 要素配列)
         {
             // Same rule as the joined kind: lines after a line break get the indent, empty lines
             // do not, and the first line gets none.
-            this.ソース = Regex.Replace(string.Format(フォーマット, arg0), @"(?<=\n)(?![\r\n])", this.インデント);
+            this.ソース = Regex.Replace(string.Format(フォーマット, 要素配列), @"(?<=\n)(?![\r\n])", this.インデント);
         }
         #endregion
     }

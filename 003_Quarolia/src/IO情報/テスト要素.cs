@@ -33,8 +33,8 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
         #region プロパティ
 
         /// <summary>
-        /// Only directories override this in the code shown, and there it always returns a fresh
-        /// wrapper around the parent folder.
+        /// Files and directories both override this, and each call returns a fresh wrapper around
+        /// the parent folder.
         /// </summary>
         internal abstract テストディレクトリ 親ディレクトリ { get; }
 

@@ -34,12 +34,13 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.ライ�
         public FileInfo FileInfo { get { return new FileInfo(ファイルパス); } }
 
         /// <summary>
-        /// The value is a Shift-JIS read with no caching, so each access reads the file again.
+        /// 親ディレクトリを取得します。
         /// </summary>
         public テストデータディレクトリ 親ディレクトリ { get; private set; }
 
         /// <summary>
         /// ファイルの内容を取得します。
+        /// The value is a Shift-JIS read with no caching, so each access reads the file again.
         /// </summary>
         public String 内容 { get { return File.ReadAllText(ファイルパス, Encoding.GetEncoding("Shift-Jis")); } }
     }

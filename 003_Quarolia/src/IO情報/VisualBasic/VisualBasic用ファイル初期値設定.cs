@@ -23,12 +23,13 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.IO情報
 
         /// <summary>
         /// ソースコードの書式を指定した書式文字列プロパティを取得します。
+        /// With a single file this gives, for example, `xField = New テストデータテキストファイル("x.txt", Me)`,
+        /// which assigns a backing field.
         /// </summary>
         protected override String フォーマット { get { return "{0}Field = New {1}({2}{3})"; } }
 
         /// <summary>
-        /// With a single file this gives, for example, `xField = New テストデータテキストファイル("x.txt", Me)`,
-        /// which assigns a backing field.
+        /// 出力するプログラミング言語を取得します。
         /// </summary>
         protected override 出力言語 出力言語 { get { return 出力言語.VisualBasic; } }
 

@@ -43,8 +43,8 @@ namespace Quarolia.開発支援.テストデータ管理クラス作成.作成�
 			{
 				get
 				{
-					// The cast holds because the only constructor call shown passes this class
-					// instance as the parent.
+					// The cast holds because テストデータ管理 passes itself as the parent when it
+					// builds this class.
 					return (テストデータ管理)base.親ディレクトリ;
 				}
 			}
